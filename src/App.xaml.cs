@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace GUI
+{
+    public partial class App : Application {
+    }
+}
