@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows;
 
 namespace GUI
@@ -10,6 +12,7 @@ namespace GUI
 		public ThermoLicenceAgreementWindow()
 		{
 			InitializeComponent();
+			LicenceText.AppendText(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ThermoLicence.txt")));
 		}
 
 		private void AgreeButton_Click(object sender, RoutedEventArgs e)
